@@ -1,0 +1,6 @@
+namespace Monitor.Shared.Notifications;
+
+public class HandleBySystemRequest
+{
+    public string SystemName { get; set; } = "";
+}

@@ -1,0 +1,6 @@
+namespace Monitor.Shared.Notifications;
+
+public class HandleRequest
+{
+    public long NotificationID { get; set; }
+}
